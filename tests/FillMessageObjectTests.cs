@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Web;
+using System.Web.SessionState;
+using Ramco.VW.RT.Web.Core;
+using Xunit;
+
+namespace PartConfiguration.Tests
+{
+    public class FillMessageObjectTests
+    {
+        // A request with session state, as the host has one while it runs a screen.
+        private static HttpSessionState NewSession()
+        {
+            HttpContext ctx = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(ctx, new HttpSessionStateContainer("id", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 10, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = ctx;
+            return ctx.Session;
+        }
+
+        private static void Fill(string sName)
+        {
+            object callout = Activator.CreateInstance(Type.GetType("PartConfiguration." + sName + ", PartConfiguration", true));
+            callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { "ep_ui_prf : GetControl()", "ILBO0004", "failed" });
+        }
+
+        [Theory, MemberData(nameof(CalloutTests.Names), MemberType = typeof(CalloutTests))]
+        public void RecordsTheFailureInTheSessionMessageObject(string sName)
+        {
+            SessionManager manager = new SessionManager();
+            try
+            {
+                NewSession()["SessionManager"] = manager;
+                Fill(sName);
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+            Message message = (Message)manager.GetMessageObject();
+            Assert.Equal(new[] { "ILBO0004", "failed", "ep_ui_prf : GetControl()", "", "5" }, Assert.Single(message.Messages));
+        }
+
+        [Theory, MemberData(nameof(CalloutTests.Names), MemberType = typeof(CalloutTests))]
+        public void RecordsNothingAndThrowsNothingWithoutASessionManager(string sName)
+        {
+            SessionManager manager = new SessionManager();
+            try
+            {
+                HttpContext.Current = null;
+                Assert.Null(Record.Exception(() => Fill(sName)));
+
+                NewSession()["OtherManager"] = manager;
+                Assert.Null(Record.Exception(() => Fill(sName)));
+
+                NewSession()["SessionManager"] = "not a session manager";
+                Assert.Null(Record.Exception(() => Fill(sName)));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+            Assert.Empty(((Message)manager.GetMessageObject()).Messages);
+        }
+    }
+}
