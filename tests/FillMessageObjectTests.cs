@@ -7,6 +7,8 @@ using Xunit;
 
 namespace PartConfiguration.Tests
 {
+    // HttpContext.Current is shared, so the tests that set it run one at a time.
+    [Collection("Session")]
     public class FillMessageObjectTests
     {
         // A request with session state, as the host has one while it runs a screen.
