@@ -20,7 +20,7 @@ namespace PartConfiguration.Tests
         }
 
         // As the host does: the class from its name, in the PartConfiguration assembly.
-        private static object Create(string sName)
+        internal static object Create(string sName)
         {
             return Activator.CreateInstance(Type.GetType("PartConfiguration." + sName + ", PartConfiguration", true));
         }

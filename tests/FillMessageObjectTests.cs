@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Web;
 using System.Web.SessionState;
@@ -23,7 +22,7 @@ namespace PartConfiguration.Tests
 
         private static void Fill(string sName)
         {
-            object callout = Activator.CreateInstance(Type.GetType("PartConfiguration." + sName + ", PartConfiguration", true));
+            object callout = CalloutTests.Create(sName);
             callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { "ep_ui_prf : GetControl()", "ILBO0004", "failed" });
         }
 
