@@ -33,13 +33,8 @@ namespace ScreenHost
             string sControlID = args.Length == 3 ? args[1] : "btnSave";
             string sEventName = args.Length == 3 ? args[2] : "click";
 
-            // The session that the host keeps for the user, with its session manager in it.
-            HttpContext ctx = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(ctx, new HttpSessionStateContainer("id", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 10, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = ctx;
             ISessionManager ISManager = new SessionManager();
-            ctx.Session["SessionManager"] = ISManager;
+            OpenSession()["SessionManager"] = ISManager;
 
             object callout = Activator.CreateInstance(calloutType);
             IILBO ilbo = (IILBO)callout;
@@ -144,6 +139,19 @@ namespace ScreenHost
                 Console.WriteLine("  " + string.Join(" | ", message));
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Opens the session that the host keeps for the user, on a request of its own, as the
+        /// current one.
+        /// </summary>
+        public static HttpSessionState OpenSession()
+        {
+            HttpContext ctx = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
+            SessionStateUtility.AddHttpSessionStateToContext(ctx, new HttpSessionStateContainer("id", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 10, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = ctx;
+            return ctx.Session;
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
-using System.IO;
 using System.Web;
-using System.Web.SessionState;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -10,16 +8,6 @@ namespace PartConfiguration.Tests
     [Collection("Session")]
     public class FillMessageObjectTests
     {
-        // A request with session state, as the host has one while it runs a screen.
-        private static HttpSessionState NewSession()
-        {
-            HttpContext ctx = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(ctx, new HttpSessionStateContainer("id", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 10, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = ctx;
-            return ctx.Session;
-        }
-
         private static void Fill(string sName)
         {
             object callout = CalloutTests.Create(sName);
@@ -32,7 +20,7 @@ namespace PartConfiguration.Tests
             SessionManager manager = new SessionManager();
             try
             {
-                NewSession()["SessionManager"] = manager;
+                ScreenHost.Program.OpenSession()["SessionManager"] = manager;
                 Fill(sName);
             }
             finally
@@ -52,10 +40,10 @@ namespace PartConfiguration.Tests
                 HttpContext.Current = null;
                 Assert.Null(Record.Exception(() => Fill(sName)));
 
-                NewSession()["OtherManager"] = manager;
+                ScreenHost.Program.OpenSession()["OtherManager"] = manager;
                 Assert.Null(Record.Exception(() => Fill(sName)));
 
-                NewSession()["SessionManager"] = "not a session manager";
+                ScreenHost.Program.OpenSession()["SessionManager"] = "not a session manager";
                 Assert.Null(Record.Exception(() => Fill(sName)));
             }
             finally
