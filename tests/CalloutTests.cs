@@ -50,6 +50,7 @@ namespace PartConfiguration.Tests
             Assert.True(ilbo.PreProcess1());
             Assert.True(ilbo.PreProcess2());
             Assert.True(ilbo.PreProcess3());
+            // The screen's own GetContextValue answers a boxed true, as job 2 gives it; the GetContextValue_* hooks answer null.
             Assert.Equal(true, ilbo.GetContextValue("ctx"));
             ilbo.SetDataItem("link", "part", 1, "P-200");
             ilbo.UpdateScreenData("main", node);
