@@ -27,10 +27,8 @@ namespace PartConfiguration
 		
 			try
 			{   
-				IControl ctrl;
-				ctrl = null;
 			   
-				return ctrl;
+				return null;
 			}
 			catch (Exception exx)
 			{    
@@ -109,9 +107,7 @@ namespace PartConfiguration
 		{
 			try
 			{   
-				IGlobalVariable gv;
-				gv = null;
-				return gv;
+				return null;
 			}
 			catch (Exception exx)
 			{    
@@ -131,9 +127,8 @@ namespace PartConfiguration
 			sTargetURL = "";
 			try
 			{   
-				bool bStatus = true;
 				
-				return bStatus;
+				return true;
 			}
 			catch (Exception exx)
 			{    
@@ -305,8 +300,7 @@ namespace PartConfiguration
 			{   
 				// The bool is boxed into object, so a caller comparing with == against another
 				// boxed true compares references, not values.
-				object obj = true;
-				return obj;
+				return true;
 			}
 			catch (Exception exx)
 			{   
@@ -726,10 +720,8 @@ namespace PartConfiguration
 
 			try
 			{
-				IControl ctrl;
-				ctrl = null;
 			   
-				return ctrl;
+				return null;
 			}
 			catch (Exception exx)
 			{    
@@ -742,10 +734,8 @@ namespace PartConfiguration
 
 			try
 			{
-				IControl ctrl;
-				ctrl = null;
 			   
-				return ctrl;
+				return null;
 			}
 			catch (Exception exx)
 			{    
@@ -762,10 +752,8 @@ namespace PartConfiguration
 
 			try
 			{
-				IControl ctrl;
-				ctrl = null;
 			   
-				return ctrl;
+				return null;
 			}
 			catch (Exception exx)
 			{    
@@ -778,10 +766,8 @@ namespace PartConfiguration
 
 			try
 			{
-				IControl ctrl;
-				ctrl = null;
 			   
-				return ctrl;
+				return null;
 			}
 			catch (Exception exx)
 			{    
@@ -798,10 +784,8 @@ namespace PartConfiguration
 
             try
             {
-                IControl ctrl;
-                ctrl = null;
 
-                return ctrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -814,10 +798,8 @@ namespace PartConfiguration
 
             try
             {
-                IControl ctrl;
-                ctrl = null;
 
-                return ctrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -1112,9 +1094,7 @@ namespace PartConfiguration
 		{
 			try
 			{
-				IGlobalVariable gv;
-				gv = null;
-				return gv;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1126,9 +1106,7 @@ namespace PartConfiguration
 		{
 			try
 			{
-				IGlobalVariable gv;
-				gv = null;
-				return gv;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1784,9 +1762,8 @@ namespace PartConfiguration
 			try
 			{
 				// null here, unlike the true returned by the undecorated GetContextValue.
-				object obj = null;
 
-				return obj;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1799,9 +1776,8 @@ namespace PartConfiguration
 
             try
             {
-                object obj = null;
 
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1818,9 +1794,8 @@ namespace PartConfiguration
 
             try
             {
-                object obj = null;
 
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1833,9 +1808,8 @@ namespace PartConfiguration
 
             try
             {
-                object obj = null;
 
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1852,9 +1826,8 @@ namespace PartConfiguration
 
             try
             {
-                object obj = null;
 
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1867,9 +1840,8 @@ namespace PartConfiguration
 
             try
             {
-                object obj = null;
 
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
