@@ -31,9 +31,9 @@ namespace PartConfiguration
         /// <returns>sControl</returns>
         public IControl GetControl(string sControlID)
         {
-            // default(IControl) is null, so no control is supplied from this screen.
+            // No control is supplied from this screen.
             try
-            { return default(IControl); }
+            { return null; }
             catch (Exception ex)
             {
                 // The failure is logged with method name, arguments and message number ILBO0004,
@@ -95,7 +95,7 @@ namespace PartConfiguration
             {
                 // The logged text embeds the full OuterXml of nodeScreenInfo, so this line needs a
                 // non-null node. Large screen XML ends up whole in the user's message.
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
         /// <summary>
@@ -105,9 +105,9 @@ namespace PartConfiguration
         /// <returns>IGlobalVariable</returns>
         public IGlobalVariable GetVariable(string sVariable)
         {
-            // default(IGlobalVariable) is null, so no variable is supplied.
+            // No variable is supplied.
             try
-            { return default(IGlobalVariable); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex);
@@ -123,13 +123,12 @@ namespace PartConfiguration
         /// <returns>tTRUE or FALSE</returns>      
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
-            // The default result is true, which lets the task proceed.
-            bool b_RetVal = true;
+            // The result is true, which lets the task proceed.
             // The out value is set before the try so the out parameter is assigned on every exit
             // path. An empty string means no navigation target.
             sTargetURL = "";            
             try
-            { return b_RetVal; }
+            { return true; }
             catch (Exception ex)
             {
                 FillMessageObject("ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID + "\",  sEventName = " + "\"" + sEventName + "\", sEventDetails = " + "\"" + sEventDetails + "\")", "ILBO0009", ex.Message); throw new Exception(ex.Message, ex);
@@ -212,7 +211,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -230,7 +229,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -676,7 +675,7 @@ namespace PartConfiguration
         {
             // Null is returned as the control.
             try
-            { return default(IControl); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("civwprtcnfgeohst : GetControl(sControlID = " + "\"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex);
@@ -687,7 +686,7 @@ namespace PartConfiguration
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
             try
-            { return default(IControl); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("civwprtcnfgeohst : GetControl(sControlID = " + "\"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex);
@@ -699,7 +698,7 @@ namespace PartConfiguration
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try
-            { return default(IControl); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("civwprtcnfgeohst : GetControl(sControlID = " + "\"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex);
@@ -710,7 +709,7 @@ namespace PartConfiguration
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
             try
-            { return default(IControl); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("civwprtcnfgeohst : GetControl(sControlID = " + "\"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex);
@@ -721,7 +720,7 @@ namespace PartConfiguration
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
         {
             try
-            { return default(IControl); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("civwprtcnfgeohst : GetControl(sControlID = " + "\"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex);
@@ -732,7 +731,7 @@ namespace PartConfiguration
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
             try
-            { return default(IControl); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("civwprtcnfgeohst : GetControl(sControlID = " + "\"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex);
@@ -978,7 +977,7 @@ namespace PartConfiguration
             // Both the _Start hooks for this method are named GetVariable and are told apart from
             // the interface method only by their ref parameters.
             try
-            { return default(IGlobalVariable); }
+            { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("civwprtcnfgeohst : GetVariable(sVariable = " + "\"" + sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex);
@@ -991,7 +990,7 @@ namespace PartConfiguration
             try
             {
 
-                 return default(IGlobalVariable);
+                 return null;
             }
             catch (Exception ex)
             {
@@ -1008,12 +1007,11 @@ namespace PartConfiguration
         {
             // The out parameter sTargetURL is set before the try so it is assigned on every path,
             // as C# requires for out parameters. An empty string means no target URL.
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1026,12 +1024,11 @@ namespace PartConfiguration
         ///PerformTask_Start
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1045,12 +1042,11 @@ namespace PartConfiguration
             // This hook receives the framework objects (context, session manager, message object,
             // launcher, data broker) by ref. Reassigning any of them changes what the framework
             // uses afterwards.
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1061,12 +1057,11 @@ namespace PartConfiguration
         ///PerformTask_After_Context
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1077,12 +1072,11 @@ namespace PartConfiguration
         ///PerformTask_Before_ExecuteService
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1093,12 +1087,11 @@ namespace PartConfiguration
         ///PerformTask_Before_ExecuteService
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1111,12 +1104,11 @@ namespace PartConfiguration
         {
             // bServiceResult carries the outcome of the service call into this hook. It is by ref,
             // so it can be changed here.
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1127,12 +1119,11 @@ namespace PartConfiguration
         ///PerformTask_After_ExecuteService
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1143,12 +1134,11 @@ namespace PartConfiguration
         ///PerformTask_End
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1159,12 +1149,11 @@ namespace PartConfiguration
         ///PerformTask_End
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool b_RetVal = true;
             sTargetURL = "";
             try
             {
 
-                return b_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1180,7 +1169,7 @@ namespace PartConfiguration
             sTargetURL = "";
             try
             {
-                return (true);
+                return true;
             }
             catch (Exception exx)
             {
@@ -1197,7 +1186,7 @@ namespace PartConfiguration
             sTargetURL = "";
             try
             {
-                return (true);
+                return true;
             }
             catch (Exception exx)
             {
@@ -1221,7 +1210,7 @@ namespace PartConfiguration
             {
                 // The full OuterXml of nodeScreenInfo is embedded in the message, so the node must
                 // be non-null for logging to run.
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1234,7 +1223,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1246,7 +1235,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1258,7 +1247,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1271,7 +1260,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1284,7 +1273,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1297,7 +1286,7 @@ namespace PartConfiguration
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exx.Message); throw new Exception(exx.Message, exx);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1310,7 +1299,7 @@ namespace PartConfiguration
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exx.Message); throw new Exception(exx.Message, exx);
+                FillMessageObject("civwprtcnfgeohst : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new Exception(exx.Message, exx);
             }
         }
         #endregion
@@ -1321,10 +1310,9 @@ namespace PartConfiguration
         public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
         {
             // True lets the PreProcess1 sequence continue.
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1335,10 +1323,9 @@ namespace PartConfiguration
         ///PreProcess1_Start
         public bool PreProcess1_Start(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1349,10 +1336,9 @@ namespace PartConfiguration
         ///PreProcess1_End
         public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1363,10 +1349,9 @@ namespace PartConfiguration
         ///PreProcess1_End
         public bool PreProcess1_End(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1377,10 +1362,9 @@ namespace PartConfiguration
         ///PreProcess1_ErrHdlr
         public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1391,10 +1375,9 @@ namespace PartConfiguration
         ///PreProcess1_ErrHdlr
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1408,10 +1391,9 @@ namespace PartConfiguration
         ///PreProcess2_Start
         public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1422,10 +1404,9 @@ namespace PartConfiguration
         ///PreProcess2_Start
         public bool PreProcess2_Start(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1436,10 +1417,9 @@ namespace PartConfiguration
         ///PreProcess2_After_ExecuteService
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1452,10 +1432,9 @@ namespace PartConfiguration
         ///PreProcess2_After_ExecuteService
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1466,10 +1445,9 @@ namespace PartConfiguration
         ///PreProcess2_End
         public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1480,10 +1458,9 @@ namespace PartConfiguration
         ///PreProcess2_End
         public bool PreProcess2_End(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1494,10 +1471,9 @@ namespace PartConfiguration
         ///PreProcess2_ErrHdlr
         public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1508,10 +1484,9 @@ namespace PartConfiguration
         ///PreProcess2_ErrHdlr
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1525,10 +1500,9 @@ namespace PartConfiguration
         ///PreProcess3_Start
         public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1539,10 +1513,9 @@ namespace PartConfiguration
         ///PreProcess3_Start
         public bool PreProcess3_Start(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1553,10 +1526,9 @@ namespace PartConfiguration
         ///PreProcess3_After_ExecuteService
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1569,10 +1541,9 @@ namespace PartConfiguration
         ///PreProcess3_After_ExecuteService
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1583,10 +1554,9 @@ namespace PartConfiguration
         ///PreProcess3_End
         public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1597,10 +1567,9 @@ namespace PartConfiguration
         ///PreProcess3_End
         public bool PreProcess3_End(ref Hashtable htContextItems)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1611,10 +1580,9 @@ namespace PartConfiguration
         ///PreProcess3_ErrHdlr
         public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1625,10 +1593,9 @@ namespace PartConfiguration
         ///PreProcess3_ErrHdlr
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1643,10 +1610,9 @@ namespace PartConfiguration
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
             // A null result is returned for the context value.
-            object objRetVal = null;
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1657,10 +1623,9 @@ namespace PartConfiguration
         ///GetContextValue_Start
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
-            object objRetVal = null;
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1671,10 +1636,9 @@ namespace PartConfiguration
         ///GetContextValue_End
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            object objRetVal = null;
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1685,10 +1649,9 @@ namespace PartConfiguration
         ///GetContextValue_End
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object objRetVal = null;
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1699,10 +1662,9 @@ namespace PartConfiguration
         ///GetContextValue_ErrHdlr
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            object objRetVal = null;
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1713,10 +1675,9 @@ namespace PartConfiguration
         ///GetContextValue_ErrHdlr
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object objRetVal = null;
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1810,7 +1771,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1823,7 +1784,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1836,7 +1797,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1849,7 +1810,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1862,7 +1823,7 @@ namespace PartConfiguration
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exx.Message); throw new Exception(exx.Message, exx);
+                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1875,7 +1836,7 @@ namespace PartConfiguration
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exx.Message); throw new Exception(exx.Message, exx);
+                FillMessageObject("civwprtcnfgeohst : GetScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new Exception(exx.Message, exx);
             }
         }
         #endregion
@@ -1891,7 +1852,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1906,7 +1867,7 @@ namespace PartConfiguration
             }
             catch (Exception ex)
             {
-                FillMessageObject("civwprtcnfgeohst : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
+                FillMessageObject("civwprtcnfgeohst : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
             }
         }
 
@@ -1921,7 +1882,7 @@ namespace PartConfiguration
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwprtcnfgeohst : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", exx.Message); throw new Exception(exx.Message, exx);
+                FillMessageObject("civwprtcnfgeohst : GetTaskData(sTabName = " + "\"" + sTabName + "\", sTaskName = " + "\"" + sTaskName + "\",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message); throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1933,11 +1894,10 @@ namespace PartConfiguration
         public string GetDisplayURL_Start(ref string sTabName)
         {
             // An empty URL means none is supplied for the tab.
-            string strURL = "";
             try
             {
 
-                return strURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1948,11 +1908,10 @@ namespace PartConfiguration
         ///GetDisplayURL_End
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string strURL = "";
             try
             {
 
-                return strURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1963,11 +1922,10 @@ namespace PartConfiguration
         ///GetDisplayURL_ErrHdlr
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string strURL = "";
             try
             {
 
-                return strURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1981,10 +1939,9 @@ namespace PartConfiguration
         public bool ExecuteService_Start(ref string sServiceName)
         {
             // True lets the service execution continue.
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1995,10 +1952,9 @@ namespace PartConfiguration
         ///ExecuteService_End
         public bool ExecuteService_End(ref string sServiceName)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2009,10 +1965,9 @@ namespace PartConfiguration
         ///ExecuteService_ErrHdlr
         public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
         {
-            bool bool_RetVal = true;
             try
             {
-                return bool_RetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2056,26 +2011,22 @@ namespace PartConfiguration
         /// </summary>
         public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool bRetVal = true;
-            return (bRetVal);
+            return true;
         }
 
         public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool bRetVal = true;
-            return (bRetVal);
+            return true;
         }
 
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         /// <summary>
@@ -2089,62 +2040,52 @@ namespace PartConfiguration
 
         public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bRetVal = true;
-            return (bRetVal);
+            return true;
         }
 
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
-            bool bRetVal = true;
-            return (bRetVal);
+            return true;
         }
 
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bRetVal = true;
-            return bRetVal;
+            return true;
         }
     }
 
