@@ -2237,7 +2237,7 @@ public class PartConfigInquiry3 : IILBO, IContext,IIlboCallOut
                 Msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
 
-            catch (Exception E)
+            catch (Exception)
             {
 
             }

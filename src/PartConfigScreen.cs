@@ -2000,7 +2000,7 @@ namespace PartConfiguration
                 // says. The message number, text and method label come straight from the caller.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");// ERROR_MSG
             }
-            catch (Exception exx) { }
+            catch (Exception) { }
         }
         #endregion
         #endregion
